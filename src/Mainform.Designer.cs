@@ -803,6 +803,31 @@ namespace Spektro_analyzer
                 MessageBox.Show(eb.Message, "Fehler beim laden der Kurven Datei");
             }
         }
+        private void Tbtn_merk_save_selectedClick(object sender, EventArgs e)
+        {
+            try
+            {
+                if (DialogResult.OK != saveFileDialog1.ShowDialog()) return;
+                ZedGraph.LineItem kurve = Curves[TCB_merk_channel.SelectedIndex + 1];
+                string farbe = kurve.Color.R + "#" + kurve.Color.G + "#" + kurve.Color.B;
+                StreamWriter sw = File.CreateText(saveFileDialog1.FileName);
+                // Beide Leser trennen die Zeilen am '\r'
+                sw.NewLine = "\r\n";
+                sw.WriteLine("Name=" + txt_merk_name.Text);
+                sw.WriteLine("Kanal=" + (TCB_merk_channel.SelectedIndex + 1));
+                sw.WriteLine("Symbol=" + TCB_merk_symbol.SelectedIndex);
+                sw.WriteLine("Farbe=" + farbe);
+                for (int j = 0; j < kurve.Points.Count; j++)
+                {
+                    sw.WriteLine(kurve.Points[j].X + "\t" + kurve.Points[j].Y);
+                }
+                sw.Close();
+            }
+            catch (Exception eb)
+            {
+                MessageBox.Show(eb.Message, "Fehler beim speichern der Kurven Datei");
+            }
+        }
         //-- Math -------
         private void Tbtn_math_activeClick(object sender, EventArgs e)
         {
