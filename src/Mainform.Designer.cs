@@ -2665,6 +2665,7 @@ namespace Spektro_analyzer
             // tool_graph
             // 
             this.tool_graph.Dock = System.Windows.Forms.DockStyle.None;
+            this.tool_graph.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.VerticalStackWithOverflow;
             this.tool_graph.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripLabel1,
             this.toolStripSeparator3,
@@ -2803,6 +2804,7 @@ namespace Spektro_analyzer
             // tool_math
             // 
             this.tool_math.Dock = System.Windows.Forms.DockStyle.None;
+            this.tool_math.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.VerticalStackWithOverflow;
             this.tool_math.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripLabel2,
             this.toolStripSeparator14,
