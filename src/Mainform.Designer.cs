@@ -202,7 +202,7 @@ namespace Spektro_analyzer
                     }
                     else
                     {
-                        ZedGraph.PointPairList existCurve = zedGraphControl1.GraphPane.CurveList[TCB_merk_channel.SelectedIndex + 1].Points as ZedGraph.PointPairList;
+                        ZedGraph.PointPairList existCurve = Curves[TCB_merk_channel.SelectedIndex + 1].Points as ZedGraph.PointPairList;
                         Curves[TCB_merk_channel.SelectedIndex + 1].Color = txt_merk_linecolor.BackColor;
                         Curves[TCB_merk_channel.SelectedIndex + 1].Label.Text = txt_merk_name.Text;
                         Curves[TCB_merk_channel.SelectedIndex + 1].Label.IsVisible = true;
@@ -780,7 +780,7 @@ namespace Spektro_analyzer
                 }
                 else
                 {
-                    ZedGraph.PointPairList existCurve = zedGraphControl1.GraphPane.CurveList[TCB_merk_channel.SelectedIndex + 1].Points as ZedGraph.PointPairList;
+                    ZedGraph.PointPairList existCurve = Curves[TCB_merk_channel.SelectedIndex + 1].Points as ZedGraph.PointPairList;
                     Curves[TCB_merk_channel.SelectedIndex + 1].Color = txt_merk_linecolor.BackColor;
                     Curves[TCB_merk_channel.SelectedIndex + 1].Label.Text = txt_merk_name.Text;
                     Curves[TCB_merk_channel.SelectedIndex + 1].Label.IsVisible = true;
@@ -1171,7 +1171,7 @@ namespace Spektro_analyzer
                     {
                         if (Curves[pix_a] != null)
                         {
-                            math_M = zedGraphControl1.GraphPane.CurveList[pix_a].Points as ZedGraph.PointPairList;
+                            math_M = Curves[pix_a].Points as ZedGraph.PointPairList;
                         }
                         else
                         {
@@ -1189,7 +1189,7 @@ namespace Spektro_analyzer
                     {
                         if (Curves[pix_a] != null)
                         {
-                            math_N = zedGraphControl1.GraphPane.CurveList[pix_a].Points as ZedGraph.PointPairList;
+                            math_N = Curves[pix_a].Points as ZedGraph.PointPairList;
                         }
                         else
                         {
