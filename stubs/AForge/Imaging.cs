@@ -18,7 +18,7 @@ namespace AForge
             Max = max;
         }
 
-        public bool IsInside(int x)
+        internal bool IsInside(int x)
         {
             return x >= Min && x <= Max;
         }
