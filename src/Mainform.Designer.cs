@@ -2753,7 +2753,7 @@ namespace Spektro_analyzer
             this.txt_gra_linecolor.Name = "txt_gra_linecolor";
             this.txt_gra_linecolor.Size = new System.Drawing.Size(81, 21);
             this.txt_gra_linecolor.TextBoxTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txt_gra_linecolor.Click += new System.EventHandler(this.Txt_gra_linecolorClick);
+            this.txt_gra_linecolor.TextBox.Click += new System.EventHandler(this.Txt_gra_linecolorClick);
             // 
             // TCB_gra_symbol
             // 
@@ -3358,7 +3358,7 @@ namespace Spektro_analyzer
             this.txt_merk_linecolor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txt_merk_linecolor.Name = "txt_merk_linecolor";
             this.txt_merk_linecolor.Size = new System.Drawing.Size(40, 25);
-            this.txt_merk_linecolor.Click += new System.EventHandler(this.Txt_merk_linecolorClick);
+            this.txt_merk_linecolor.TextBox.Click += new System.EventHandler(this.Txt_merk_linecolorClick);
             // 
             // TCB_merk_symbol
             // 
