@@ -76,14 +76,13 @@ namespace AForge.Imaging.Filters
             {
                 if (overlay.Size != image.Size)
                     throw new ArgumentException("Overlay image size must be equal to source image size.");
-                o = Bits.Read(overlay, ImageLockMode.ReadOnly, (p, data) => { });
+                o = Bits.Use(overlay, ImageLockMode.ReadOnly, (p, data) => { });
             }
-            Bits.Read(image, ImageLockMode.ReadWrite, (p, data) =>
+            Bits.Use(image, ImageLockMode.ReadWrite, (p, data) =>
             {
                 for (int y = 0; y < data.Height; y++)
                     for (int x = 0; x < data.Width; x++)
                         Pixel(p, y * data.Stride + x * 3, o);
-                Marshal.Copy(p, 0, data.Scan0, p.Length);
             });
         }
 
@@ -95,8 +94,11 @@ namespace AForge.Imaging.Filters
 
     internal static class Bits
     {
-        /// <summary>Locks the picture as 24bpp RGB, hands its bytes to work and returns them.</summary>
-        public static byte[] Read(Bitmap image, ImageLockMode mode, Action<byte[], BitmapData> work)
+        /// <summary>
+        /// Locks the picture as 24bpp RGB, hands its bytes to work, writes them back unless the lock
+        /// is ReadOnly, and returns them.
+        /// </summary>
+        public static byte[] Use(Bitmap image, ImageLockMode mode, Action<byte[], BitmapData> work)
         {
             BitmapData data = image.LockBits(new Rectangle(0, 0, image.Width, image.Height), mode, PixelFormat.Format24bppRgb);
             try
@@ -104,6 +106,8 @@ namespace AForge.Imaging.Filters
                 byte[] p = new byte[data.Stride * data.Height];
                 Marshal.Copy(data.Scan0, p, 0, p.Length);
                 work(p, data);
+                if (mode != ImageLockMode.ReadOnly)
+                    Marshal.Copy(p, 0, data.Scan0, p.Length);
                 return p;
             }
             finally
@@ -126,15 +130,14 @@ namespace AForge.Imaging.Filters
         public Bitmap Apply(Bitmap image)
         {
             Bitmap result = new Bitmap(rect.Width, rect.Height, PixelFormat.Format24bppRgb);
-            byte[] src = Bits.Read(image, ImageLockMode.ReadOnly, (p, data) => { });
+            byte[] src = Bits.Use(image, ImageLockMode.ReadOnly, (p, data) => { });
             int srcStride = src.Length / image.Height;
-            Bits.Read(result, ImageLockMode.WriteOnly, (p, data) =>
+            Bits.Use(result, ImageLockMode.WriteOnly, (p, data) =>
             {
                 Array.Clear(p, 0, p.Length);
                 Rectangle part = Rectangle.Intersect(rect, new Rectangle(0, 0, image.Width, image.Height));
                 for (int y = part.Top; y < part.Bottom; y++)
                     Array.Copy(src, y * srcStride + part.Left * 3, p, (y - rect.Y) * data.Stride + (part.Left - rect.X) * 3, part.Width * 3);
-                Marshal.Copy(p, 0, data.Scan0, p.Length);
             });
             return result;
         }
