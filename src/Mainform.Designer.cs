@@ -152,6 +152,7 @@ namespace Spektro_analyzer
                     timer_off.Enabled = true;
                     pic_nr = 0;
                     Tbtn_gra_resetzoomClick(null, null);
+                    loock_ctrl = false;
                     return;
                 }
             }

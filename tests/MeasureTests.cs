@@ -99,6 +99,8 @@ public class MeasureTests
             Assert.Equal(new Size(800, 600), app.Get<System.Windows.Forms.PictureBox>("pic_backbox").Image.Size);
             Assert.Equal(580, app.Curve(0).Points.Count);
             Assert.Equal(77, app.Y(300));
+            app.Select("TCB_merk_channel", 3);
+            Assert.Equal("Merker 4", app.Get<System.Windows.Forms.ToolStripTextBox>("txt_merk_name").Text);
         }
     }
 }
