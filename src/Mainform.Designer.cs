@@ -481,6 +481,24 @@ namespace Spektro_analyzer
                 tbtn_main_setup.ForeColor = Color.Black;
             }
         }
+        // Mono lässt ausgeblendeten Leisten ihren Platz im Panel, legt das Panel aber nur um die sichtbaren:
+        // beim Start und nach jedem Umschalten nur die sichtbaren dort neu einreihen, die anderen ruhen im Fenster
+        private void Leisten_einreihen()
+        {
+            Leisten_einreihen(toolStripContainer1.TopToolStripPanel, tool_Merker, tool_camera, tool_main);
+            Leisten_einreihen(toolStripContainer1.RightToolStripPanel, tool_graph, tool_math);
+        }
+        private void Leisten_einreihen(ToolStripPanel panel, params ToolStrip[] leisten)
+        {
+            foreach (ToolStrip leiste in leisten)
+            {
+                leiste.Parent = null;
+                // am Anfang der neuen Zeile, sonst setzt Mono die Leiste beim Ändern ihrer Breite zurück
+                leiste.Location = Point.Empty;
+                leiste.Parent = leiste.Visible ? (Control)panel : this;
+            }
+            panel.PerformLayout();
+        }
         private void Tbtn_main_graphClick(object sender, EventArgs e)
         {
             if (tbtn_main_graph.ForeColor == Color.Black)
@@ -493,6 +511,7 @@ namespace Spektro_analyzer
                 tool_graph.Visible = false;
                 tbtn_main_graph.ForeColor = Color.Black;
             }
+            Leisten_einreihen();
         }
         private void Tbtn_main_merkerClick(object sender, EventArgs e)
         {
@@ -506,6 +525,7 @@ namespace Spektro_analyzer
                 tool_Merker.Visible = false;
                 tbtn_main_merker.ForeColor = Color.Black;
             }
+            Leisten_einreihen();
         }
         private void Tbtn_main_camClick(object sender, EventArgs e)
         {
@@ -519,6 +539,7 @@ namespace Spektro_analyzer
                 tool_camera.Visible = false;
                 tbtn_main_cam.ForeColor = Color.Black;
             }
+            Leisten_einreihen();
         }
         private void Tbtn_main_filterClick(object sender, EventArgs e)
         {
@@ -551,6 +572,7 @@ namespace Spektro_analyzer
                 tool_math.Visible = false;
                 tbtn_main_math.ForeColor = Color.Black;
             }
+            Leisten_einreihen();
         }
         //-------------------------
         //-- Graph -------

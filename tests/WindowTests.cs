@@ -122,6 +122,30 @@ public class WindowTests
     }
 
     [Fact]
+    public void Toolbars_HiddenAtStartComeBackInsideTheWindow()
+    {
+        using (App app = new App(() => File.WriteAllText("setup.xml",
+            "<Setup><main>True</main><bool_0>False</bool_0><bool_1>False</bool_1><bool_2>False</bool_2></Setup>")))
+        {
+            // Math alone beside the hidden Graph toolbar, then each hidden one switched on again
+            Assert.True(InsideWindow(app, "tool_math"));
+            foreach (string b in new[] { "tbtn_main_graph", "tbtn_main_merker", "tbtn_main_cam" }) app.Click(b);
+            App.Pump();
+            foreach (string bar in new[] { "tool_main", "tool_Merker", "tool_camera", "tool_graph", "tool_math" })
+                Assert.True(InsideWindow(app, bar), bar);
+        }
+    }
+
+    /// <summary>Whether the toolbar is shown wholly inside its panel, and the panel inside the window.</summary>
+    static bool InsideWindow(App app, string bar)
+    {
+        ToolStrip strip = app.Get<ToolStrip>(bar);
+        Control panel = strip.Parent;
+        return strip.Visible && panel.ClientRectangle.Contains(strip.Bounds)
+            && app.Form.RectangleToScreen(app.Form.ClientRectangle).Contains(panel.RectangleToScreen(panel.ClientRectangle));
+    }
+
+    [Fact]
     public void SetupWindow_OpenDrawLineCloseByXAndReset()
     {
         using (App app = new App())
