@@ -90,6 +90,7 @@ namespace Spektro_analyzer
             {
                 MessageBox.Show(ee.Message, "Fehler beim laden der Setup.xml");
             }
+            Leisten_einreihen();
         }
         private void Graph_setup()
         {
@@ -3381,6 +3382,7 @@ namespace Spektro_analyzer
             this.txt_merk_linecolor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txt_merk_linecolor.Name = "txt_merk_linecolor";
             this.txt_merk_linecolor.Size = new System.Drawing.Size(40, 25);
+            this.txt_merk_linecolor.TextBox.MinimumSize = new System.Drawing.Size(40, 0);
             this.txt_merk_linecolor.TextBox.Click += new System.EventHandler(this.Txt_merk_linecolorClick);
             // 
             // TCB_merk_symbol
@@ -3403,6 +3405,7 @@ namespace Spektro_analyzer
             this.txt_merk_name.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txt_merk_name.Name = "txt_merk_name";
             this.txt_merk_name.Size = new System.Drawing.Size(79, 25);
+            this.txt_merk_name.TextBox.MinimumSize = new System.Drawing.Size(79, 0);
             this.txt_merk_name.TextBoxTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txt_merk_name.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Txt_merk_nameKeyDown);
             // 

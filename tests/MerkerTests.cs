@@ -50,6 +50,18 @@ public class MerkerTests
     }
 
     [Fact]
+    public void MerkerToolbar_ColourAndNameBoxesHaveTheirWidths()
+    {
+        using (App app = new App())
+        {
+            var farbe = app.Get<System.Windows.Forms.ToolStripTextBox>("txt_merk_linecolor");
+            var name = app.Get<System.Windows.Forms.ToolStripTextBox>("txt_merk_name");
+            Assert.Equal(new[] { 40, 40, 79, 79 }, new[] { farbe.Width, farbe.TextBox.Width, name.Width, name.TextBox.Width });
+            Assert.False(app.Get<System.Windows.Forms.ToolStrip>("tool_Merker").Bounds.IntersectsWith(app.Get<System.Windows.Forms.ToolStrip>("tool_camera").Bounds));
+        }
+    }
+
+    [Fact]
     public void Merker_ChoosingChannelShowsItsCurve()
     {
         using (App app = new App())
