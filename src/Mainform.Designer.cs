@@ -52,7 +52,7 @@ namespace Spektro_analyzer
         private ZedGraph.SymbolType sym_M = ZedGraph.SymbolType.None;
         private ZedGraph.LineItem[] Curves = new ZedGraph.LineItem[6];
 
-        private int cam_H = 480, cam_W = 640, cam_fps = 10, cam_fps_in_ms = 40;
+        private int cam_H = 480, cam_W = 640, cam_fps = 25, cam_fps_in_ms = 40;
 
         Point back = Point.Empty;
         Byte[] map_r = new Byte[256], map_g = new Byte[256], map_b = new Byte[256];
@@ -917,8 +917,8 @@ namespace Spektro_analyzer
             if (video1 != null && video1.IsRunning)
             {
                 video1.SignalToStop();
-                video1 = null;
             }
+            video1 = null;
             timer_on.Enabled = false;
             timer_off.Enabled = true;
             CB_cam_devices.ForeColor = Color.FromArgb(0, 255, 0, 0);
@@ -1609,7 +1609,14 @@ namespace Spektro_analyzer
         private void video_NewFrame(object sender, AForge.Video.NewFrameEventArgs eventArgs)
         {
             Bitmap im = (Bitmap)eventArgs.Frame.Clone();
-            pic_backbox.Image = im;
+            // im Fenster-Thread tauschen, wo ImageProcessing das Bild klont; das vorige Bild freigeben,
+            // außer es steht (nach einem Drop) noch in der Vorschau
+            BeginInvoke(new MethodInvoker(delegate
+            {
+                Image alt = pic_backbox.Image;
+                pic_backbox.Image = im;
+                if (alt != ML.Picbox1.Image) alt.Dispose();
+            }));
         }
 
         //--IMAGE PROCESSING ----

@@ -30,6 +30,13 @@ public class CameraTests
                 PictureBox source = app.Get<PictureBox>("pic_backbox");
                 for (int i = 0; i < 50 && source.Image.Width != 800; i++) App.Pump(20);
                 Assert.Equal(new Size(800, 600), source.Image.Size);
+                // a frame reaches the picture only in the window's thread, and frees the one it replaces
+                Image frame = source.Image;
+                System.Threading.Thread.Sleep(200);
+                Assert.Same(frame, source.Image);
+                App.Pump(200);
+                Assert.NotSame(frame, source.Image);
+                Assert.Throws<ArgumentException>(() => frame.Width);
                 app.Select("TCB_gra_modus", 3);
                 app.Call("Timer_onTick", null, EventArgs.Empty);
                 Assert.Equal(580, app.Curve(0).Points.Count);
