@@ -146,6 +146,7 @@ namespace Spektro_analyzer
                     string[] cur = (string[])e.Data.GetData(DataFormats.FileDrop);
                     Image pic = Image.FromFile(cur[0]);
                     Bitmap input = new Bitmap(pic);
+                    pic.Dispose();
                     input.SetResolution(96f, 96f);
                     input = input.Clone(new Rectangle(0, 0, input.Width, input.Height), System.Drawing.Imaging.PixelFormat.Format24bppRgb);
                     pic_backbox.Image = input;
@@ -167,6 +168,7 @@ namespace Spektro_analyzer
 
                     StreamReader sr = File.OpenText(cur[0]);
                     string code = sr.ReadToEnd();
+                    sr.Close();
                     string[] zeilen = code.Split('\r');
 
                     string[] teiler = zeilen[0].Split('=');
@@ -220,10 +222,12 @@ namespace Spektro_analyzer
                         existCurve.Clear();
                         existCurve.Add(list);
                     }
-                    sr.Close();
                 }
             }
-            catch (Exception) { }
+            catch (Exception eb)
+            {
+                MessageBox.Show(eb.Message, "Fehler beim laden der Kurven Datei");
+            }
             loock_ctrl = false;
 
         }
@@ -771,6 +775,7 @@ namespace Spektro_analyzer
                 if (DialogResult.OK != openFileDialog1.ShowDialog()) return;
                 StreamReader sr = File.OpenText(openFileDialog1.FileName);
                 string code = sr.ReadToEnd();
+                sr.Close();
                 string[] zeilen = code.Split('\r');
 
                 string[] teiler = zeilen[0].Split('=');
@@ -820,7 +825,6 @@ namespace Spektro_analyzer
                     existCurve.Clear();
                     existCurve.Add(list);
                 }
-                sr.Close();
             }
             catch (Exception eb)
             {
