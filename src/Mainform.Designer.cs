@@ -1155,6 +1155,7 @@ namespace Spektro_analyzer
                 working = true;
 
                 Bitmap im = (Bitmap)pic_backbox.Image.Clone();
+                Image alt = ML.Picbox1.Image;
                 int messwidth = im.Width - (int)ML.num_messline_start.Value - (int)ML.num_messline_end.Value;
                 AForge.Imaging.Filters.Crop filter1 = new AForge.Imaging.Filters.Crop(new Rectangle((int)ML.num_messline_start.Value, ML.scroll_Messline.Value,
                                                                                                     messwidth, 3));
@@ -1166,6 +1167,8 @@ namespace Spektro_analyzer
                     Graphics gra = Graphics.FromImage(im);
                     Pen pe2 = new Pen(Color.White, 3);
                     gra.DrawLine(pe2, (int)ML.num_messline_start.Value, ML.scroll_Messline.Value - 1, ML.Picbox1.Image.Width - (int)ML.num_messline_end.Value, ML.scroll_Messline.Value - 1);
+                    gra.Dispose();
+                    pe2.Dispose();
 
                     ML.Picbox1.Image = im;
                 }
@@ -1395,6 +1398,8 @@ namespace Spektro_analyzer
 
                 //Bild bearbeiten
                 ML.Picbox1.Image = im;
+                // das vorige Vorschaubild freigeben, außer es ist (nach einem Drop) das Quellbild selbst
+                if (alt != null && alt != pic_backbox.Image) alt.Dispose();
 
                 unsafeBitmap.Dispose();
                 im2.Dispose();
@@ -1469,15 +1474,21 @@ namespace Spektro_analyzer
             {
                 do_main_pseudocolor(ref img);
             }
+            Image alt = pic_backfilter.Image;
             pic_backfilter.Image = (Bitmap)img.Clone(); 
+            alt.Dispose();
         }
         private void draw_dual_palette(Color startfarbe, Color endfarbe)
         {
+            Image alt = pic_palette.Image;
             pic_palette.Image = new Bitmap(256, pic_palette.Height);
+            if (alt != null) alt.Dispose();
             Graphics gra = Graphics.FromImage(pic_palette.Image);
             Rectangle rect = new Rectangle(0, 0, pic_palette.Image.Width, pic_palette.Image.Height);
             Brush brs = new System.Drawing.Drawing2D.LinearGradientBrush(rect, startfarbe, endfarbe, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
             gra.FillRectangle(brs, rect);
+            gra.Dispose();
+            brs.Dispose();
 
             Bitmap im = (Bitmap)pic_palette.Image;
             Color farbe = new Color();
@@ -1491,7 +1502,9 @@ namespace Spektro_analyzer
         }
         private void draw_rainbow_palette()
         {
+            Image alt = pic_palette.Image;
             pic_palette.Image = new Bitmap(256, pic_palette.Height);
+            if (alt != null) alt.Dispose();
             Graphics gra = Graphics.FromImage(pic_palette.Image);
             Rectangle rect = new Rectangle(0, 0, pic_palette.Image.Width, pic_palette.Image.Height);
             System.Drawing.Drawing2D.LinearGradientBrush brs = new System.Drawing.Drawing2D.LinearGradientBrush(rect, Color.Red, Color.Blue, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
@@ -1506,6 +1519,8 @@ namespace Spektro_analyzer
             }
             brs.InterpolationColors = b;
             gra.FillRectangle(brs, rect);
+            gra.Dispose();
+            brs.Dispose();
 
 
             Bitmap im = (Bitmap)pic_palette.Image;
@@ -1520,7 +1535,9 @@ namespace Spektro_analyzer
         }
         private void draw_ironbow_palette()
         {
+            Image alt = pic_palette.Image;
             pic_palette.Image = new Bitmap(256, pic_palette.Height);
+            if (alt != null) alt.Dispose();
             Graphics gra = Graphics.FromImage(pic_palette.Image);
             Rectangle rect = new Rectangle(0, 0, pic_palette.Image.Width, pic_palette.Image.Height);
             System.Drawing.Drawing2D.LinearGradientBrush brs = new System.Drawing.Drawing2D.LinearGradientBrush(rect, Color.Red, Color.Blue, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
@@ -1535,6 +1552,8 @@ namespace Spektro_analyzer
             }
             brs.InterpolationColors = b;
             gra.FillRectangle(brs, rect);
+            gra.Dispose();
+            brs.Dispose();
 
 
             Bitmap im = (Bitmap)pic_palette.Image;
@@ -1588,7 +1607,10 @@ namespace Spektro_analyzer
             // create filter
             AForge.Imaging.Filters.ColorRemapping filter = new AForge.Imaging.Filters.ColorRemapping(map_r, map_g, map_b);
             // apply the filter
+            Image alt = pic_palette.Image;
             pic_palette.Image = filter.Apply(im);
+            alt.Dispose();
+            im.Dispose();
         }
         private void do_main_pseudocolor(ref Bitmap img)
         {
