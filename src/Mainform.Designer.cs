@@ -103,8 +103,7 @@ namespace Spektro_analyzer
                 int l = pic_backbox.Image.Width - (int)ML.num_messline_start.Value - (int)ML.num_messline_end.Value;
                 for (int i = 0; i < l; i++)
                 {
-                    double x = (double)i;
-                    list.Add(x, 0);
+                    list.Add(i, 0);
                 }
                 Curves[0] = pane.AddCurve("Messung", list, txt_gra_linecolor.BackColor, ZedGraph.SymbolType.None);
                 Tbtn_gra_resetzoomClick(null, null);
@@ -454,7 +453,7 @@ namespace Spektro_analyzer
                     Picform pf = new Picform();
                     pf.Show();
 
-                    pf.pictureBox1.Image = (Bitmap)zedGraphControl1.GraphPane.GetImage();
+                    pf.pictureBox1.Image = zedGraphControl1.GraphPane.GetImage();
 
                     pf.text_pfad.Text = txt_main_picname.Text + "_" + pic_nr;
                     pic_nr++;
@@ -469,7 +468,7 @@ namespace Spektro_analyzer
         }
         private void Tbtn_main_graphinclipClick(object sender, EventArgs e)
         {
-            Clipboard.SetImage((Bitmap)zedGraphControl1.GraphPane.GetImage());
+            Clipboard.SetImage(zedGraphControl1.GraphPane.GetImage());
         }
         private void Tbtn_main_setupClick(object sender, EventArgs e)
         {
@@ -758,7 +757,7 @@ namespace Spektro_analyzer
             {
                 if (Curves[i] != null)
                 {
-                    if (Curves[i].Label.Text != "LEER".ToString())
+                    if (Curves[i].Label.Text != "LEER")
                     {
                         Curves[i].IsVisible = true;
                         Curves[i].Label.IsVisible = true;
@@ -1298,7 +1297,7 @@ namespace Spektro_analyzer
                             }
                             break;
                         case 6: //Sinus (TEST)
-                            gra_high = (double)(Math.Sin((i - sin_Y) * Math.PI / sin_nm) * sin_pix);
+                            gra_high = Math.Sin((i - sin_Y) * Math.PI / sin_nm) * sin_pix;
                             gra_high += sin_X;
                             if (sin_stop256 && gra_high > 255) gra_high = 255;
                             break;
@@ -1513,9 +1512,9 @@ namespace Spektro_analyzer
             b.Positions = new float[] { 0, 1.0f / 9, 2.0f / 9, 3.0f / 9, 4.0f / 9, 5.0f / 9, 6.0f / 9, 7.0f / 9, 8.0f / 9, 1f };
             float p_span = (scroll_span.Value - 7) / 10f * 3;
             float p_offset = (scroll_offset.Value / 12f) * 3;
-            for (float i = 1; i < 9; i++)
+            for (int i = 1; i < 9; i++)
             {
-                b.Positions[(int)i] = (float)((i + p_span * .75 + p_offset) / ((p_span * 1.5) + 9));
+                b.Positions[i] = (float)((i + p_span * .75 + p_offset) / ((p_span * 1.5) + 9));
             }
             brs.InterpolationColors = b;
             gra.FillRectangle(brs, rect);
@@ -1546,9 +1545,9 @@ namespace Spektro_analyzer
             b.Positions = new float[] { 0, 1.0f / 8, 2.0f / 8, 3.0f / 8, 4.0f / 8, 5.0f / 8, 6.0f / 8, 7.0f / 8, 1f };
             float p_span = (scroll_span.Value - 7) / 10f * 3;
             float p_offset = (scroll_offset.Value / 12f) * 3;
-            for (float i = 1; i < 8; i++)
+            for (int i = 1; i < 8; i++)
             {
-                b.Positions[(int)i] = (float)((i + p_span * .75 + p_offset) / ((p_span * 1.5) + 8));
+                b.Positions[i] = (float)((i + p_span * .75 + p_offset) / ((p_span * 1.5) + 8));
             }
             brs.InterpolationColors = b;
             gra.FillRectangle(brs, rect);
@@ -1682,10 +1681,6 @@ namespace Spektro_analyzer
             }
             cam = 0;
             ImageProcessing();
-        }
-
-        private void xxx()
-        {
         }
 
         /// <summary>
