@@ -1569,29 +1569,29 @@ namespace Spektro_analyzer
         {
             draw_dual_palette(Color.Black, Color.White);
 
-            int sst = scroll_span.Value;
-            int ooo = scroll_offset.Value;
-            int ttt = (270 - sst * 2);
+            int span = scroll_span.Value;
+            int offset = scroll_offset.Value;
+            int periode = (270 - span * 2);
 
             for (int k = 0; k < 256; k++)
             {
-                if (k < sst + ooo)
+                if (k < span + offset)
                 {
                     map_r[k] = 0;
                     map_g[k] = 0;
                     map_b[k] = 0;
                 }
-                else if (k < (256 - (sst - ooo)))
+                else if (k < (256 - (span - offset)))
                 {
-                    double ww = Math.Sin((k - sst - ooo) * 2 * Math.PI / ttt - Math.PI);
-                    double xx = Math.Sin((k - sst - ooo) * 2 * Math.PI / ttt - Math.PI / 2);
-                    double yy = Math.Sin((k - sst - ooo) * 2 * Math.PI / ttt);
-                    ww = (ww + 1) * 0.5 * 255;
-                    xx = (xx + 1) * 0.5 * 255;
-                    yy = (yy + 1) * 0.5 * 255;
-                    map_r[k] = (byte)ww;
-                    map_g[k] = (byte)xx;
-                    map_b[k] = (byte)yy;
+                    double rot = Math.Sin((k - span - offset) * 2 * Math.PI / periode - Math.PI);
+                    double gruen = Math.Sin((k - span - offset) * 2 * Math.PI / periode - Math.PI / 2);
+                    double blau = Math.Sin((k - span - offset) * 2 * Math.PI / periode);
+                    rot = (rot + 1) * 0.5 * 255;
+                    gruen = (gruen + 1) * 0.5 * 255;
+                    blau = (blau + 1) * 0.5 * 255;
+                    map_r[k] = (byte)rot;
+                    map_g[k] = (byte)gruen;
+                    map_b[k] = (byte)blau;
                 }
                 else
                 {
