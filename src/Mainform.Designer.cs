@@ -149,7 +149,7 @@ namespace Spektro_analyzer
                     input.SetResolution(96f, 96f);
                     input = input.Clone(new Rectangle(0, 0, input.Width, input.Height), System.Drawing.Imaging.PixelFormat.Format24bppRgb);
                     pic_backbox.Image = input;
-                    ML.Picbox1.Image = input;
+                    ML.Picbox1.Image = (Bitmap)input.Clone();
                     timer_off.Enabled = true;
                     pic_nr = 0;
                     Tbtn_gra_resetzoomClick(null, null);
@@ -1397,8 +1397,7 @@ namespace Spektro_analyzer
 
                 //Bild bearbeiten
                 ML.Picbox1.Image = im;
-                // das vorige Vorschaubild freigeben, außer es ist (nach einem Drop) das Quellbild selbst
-                if (alt != null && alt != pic_backbox.Image) alt.Dispose();
+                if (alt != null) alt.Dispose();
 
                 unsafeBitmap.Dispose();
                 im2.Dispose();
@@ -1634,13 +1633,12 @@ namespace Spektro_analyzer
         private void video_NewFrame(object sender, AForge.Video.NewFrameEventArgs eventArgs)
         {
             Bitmap im = (Bitmap)eventArgs.Frame.Clone();
-            // im Fenster-Thread tauschen, wo ImageProcessing das Bild klont; das vorige Bild freigeben,
-            // außer es steht (nach einem Drop) noch in der Vorschau
+            // im Fenster-Thread tauschen, wo ImageProcessing das Bild klont, und das vorige Bild freigeben
             BeginInvoke(new MethodInvoker(delegate
             {
                 Image alt = pic_backbox.Image;
                 pic_backbox.Image = im;
-                if (alt != ML.Picbox1.Image) alt.Dispose();
+                alt.Dispose();
             }));
         }
 
